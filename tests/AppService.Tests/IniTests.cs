@@ -1,0 +1,35 @@
+using System.IO;
+using Xunit;
+
+namespace AppService.Tests
+{
+    [Collection("ini")]
+    public class IniTests
+    {
+        [Fact]
+        public void WrittenKeyIsReadBackAndAbsentKeyIsEmpty()
+        {
+            string old = GolbalCode.IniFile;
+            GolbalCode.IniFile = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(GolbalCode.IniFile, "[System]\nDBServer=127.0.0.1\n\n[welvidor]\n");
+                GolbalCode.IniWriteValue("welvidor", "mLastRunDay2", "2026-12-14");
+                GolbalCode.IniWriteValue("System", "DBServer", "127.0.0.1,14330");
+                GolbalCode.IniWriteValue("cq_talvomex", "mLastRunDay1", "2026-12-13");
+
+                Assert.Equal("2026-12-14", GolbalCode.IniReadValue("welvidor", "mLastRunDay2"));
+                Assert.Equal("127.0.0.1,14330", GolbalCode.IniReadValue("System", "DBServer"));
+                Assert.Equal("2026-12-13", GolbalCode.IniReadValue("cq_talvomex", "mLastRunDay1"));
+                Assert.Equal("", GolbalCode.IniReadValue("welvidor", "Interval1"));
+                Assert.Equal("", GolbalCode.IniReadValue("nosuch", "DBServer"));
+                Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(GolbalCode.IniFile), @"\[welvidor\]").Count);
+            }
+            finally
+            {
+                File.Delete(GolbalCode.IniFile);
+                GolbalCode.IniFile = old;
+            }
+        }
+    }
+}
