@@ -23,12 +23,12 @@ namespace AppService
         public DataTable fnProcMergeTable(string proc, object[] values)
         {
             if (mConn.State != ConnectionState.Open) { mConn.Open(); }
-            using (SqlCommand cmd = new SqlCommand(proc, mConn))
+            using (SqlCommand cmd = new SqlCommand("exec " + proc, mConn))
             {
-                cmd.CommandType = CommandType.StoredProcedure;
-                foreach (object value in values)
+                for (int i = 0; i < values.Length; i++)
                 {
-                    cmd.Parameters.Add(new SqlParameter("", value));
+                    cmd.CommandText += (i == 0 ? " @p" : ",@p") + i;
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
                 }
                 DataSet ds = new DataSet();
                 new SqlDataAdapter(cmd).Fill(ds);

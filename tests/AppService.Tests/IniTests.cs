@@ -23,7 +23,7 @@ namespace AppService.Tests
                 Assert.Equal("2026-12-13", GolbalCode.IniReadValue("cq_talvomex", "mLastRunDay1"));
                 Assert.Equal("", GolbalCode.IniReadValue("welvidor", "Interval1"));
                 Assert.Equal("", GolbalCode.IniReadValue("nosuch", "DBServer"));
-                Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(GolbalCode.IniFile), @"\[welvidor\]").Count);
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(GolbalCode.IniFile), @"\[welvidor\]"));
             }
             finally
             {
