@@ -15,8 +15,8 @@ namespace AppService
     {
         internal ListBox lstProject = new ListBox();
         internal TextBox txtMesg = new TextBox();
-        private Button btnStart = new Button();
-        private Button btnStop = new Button();
+        internal Button btnStart = new Button();
+        internal Button btnStop = new Button();
 
         //已启动的项目
         private Dictionary<string, ClientInterface> mClients = new Dictionary<string, ClientInterface>();

@@ -86,6 +86,7 @@ namespace AppService.Tests
         {
             for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; Thread.Sleep(100))
             {
+                System.Windows.Forms.Application.DoEvents();
                 if (condition()) { return true; }
             }
             return condition();
