@@ -3233,7 +3233,7 @@ namespace AppService.PelteNia {
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://ebservice.bos.kingdee.com")]
     public class QueryReceiptRequestBody : ExtendableElement {
         
-        private string accNoField;
+        private string payerAcntNoField;
         
         private string beginDateField;
         
@@ -3241,12 +3241,12 @@ namespace AppService.PelteNia {
         
         /// <remarks/>
         [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
-        public string accNo {
+        public string payerAcntNo {
             get {
-                return this.accNoField;
+                return this.payerAcntNoField;
             }
             set {
-                this.accNoField = value;
+                this.payerAcntNoField = value;
             }
         }
         
