@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Timers;
+using System.Web;
 using System.Windows.Forms;
 using LitJson;
 
@@ -18,6 +19,9 @@ namespace AppService.Client
         private string mKey = "";
         //获取科目余额的定时器
         private System.Timers.Timer mTimer1 = new System.Timers.Timer();
+        //服务是否在运行（停止后，正在执行的同步结束时不再重启定时器）
+        private bool mRunning = false;
+        private readonly object mTimerLock = new object();
         //连接数据库需要
         private string dbServer = "";
         private string dbName = "";
@@ -38,6 +42,7 @@ namespace AppService.Client
             try
             {
                 mKey = key;
+                lock (mTimerLock) { mRunning = true; }
                 dbServer = GolbalCode.IniReadValue("System", "DBServer");
                 if (dbServer.Equals("")) { dbServer = "(local)"; }
                 dbSa = GolbalCode.IniReadValue("System", "SaUser");
@@ -59,7 +64,7 @@ namespace AppService.Client
                     eas_app_key = "YOUR_EAS_APP_KEY";
                 }
 
-                //获取科目余额的定时服务(所有项目的定时器，时长建议按分钟设置，毫秒大概在第一次取数后，偶然会异常无法点击终止运行项目的“停止”按钮)
+                //获取科目余额的定时服务
                 int mInterval1 = 300000;
                 try { mInterval1 = Convert.ToInt32(GolbalCode.IniReadValue(mKey, "Interval1")); }
                 catch { }
@@ -80,6 +85,7 @@ namespace AppService.Client
         /// </summary>
         public void Stop()
         {
+            lock (mTimerLock) { mRunning = false; }
             mTimer1.Enabled = false;
         }
 
@@ -119,7 +125,7 @@ namespace AppService.Client
                         }
 
                         GolbalCode.IniWriteValue(mKey, "mLastRunDay1", System.DateTime.Now.ToShortDateString());
-                        mTimer1.Start();
+                        lock (mTimerLock) { if (mRunning) { mTimer1.Start(); } }
 
                         if (ch != null)
                         {
@@ -131,7 +137,7 @@ namespace AppService.Client
                     {
                         GolbalCode.ShowSystemMesg(mKey + "1", "##获取科目余额数据异常，描述：" + ex.Message);
 
-                        mTimer1.Start();
+                        lock (mTimerLock) { if (mRunning) { mTimer1.Start(); } }
 
                         if (ch != null)
                         {
@@ -165,7 +171,7 @@ namespace AppService.Client
 
                 sbItfLog.AppendLine("##[" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + "]打印科目[" + dr["projectNumber"].ToString() + "]类型[" + feeType + "]的请求和响应数据>>>");
 
-                string postdata = "{\"command\":\"getAccountBalance\",\"data\":{\"begin_date\":\"" + dr["begin_date"].ToString() + "\",\"end_date\":\"" + dr["end_date"].ToString() + "\",\"account_number\":\"" + dr["projectNumber"].ToString() + "\",\"account_name\":\"" + dr["projectName"].ToString() + "\",\"company_number\":\"" + dr["companyNumber"].ToString() + "\",\"company_name\":\"" + dr["companyName"].ToString() + "\",\"assit_number\":\"" + dr["areaNumber"].ToString() + "\",\"assit_name\":\"" + dr["areaName"].ToString() + "\"},\"page_index\":\"" + page + "\",\"page_size\":\"1000\",\"app_key\":\"" + eas_app_key + "\"}";
+                string postdata = "{\"command\":\"getAccountBalance\",\"data\":{\"begin_date\":\"" + HttpUtility.JavaScriptStringEncode(dr["begin_date"].ToString()) + "\",\"end_date\":\"" + HttpUtility.JavaScriptStringEncode(dr["end_date"].ToString()) + "\",\"account_number\":\"" + HttpUtility.JavaScriptStringEncode(dr["projectNumber"].ToString()) + "\",\"account_name\":\"" + HttpUtility.JavaScriptStringEncode(dr["projectName"].ToString()) + "\",\"company_number\":\"" + HttpUtility.JavaScriptStringEncode(dr["companyNumber"].ToString()) + "\",\"company_name\":\"" + HttpUtility.JavaScriptStringEncode(dr["companyName"].ToString()) + "\",\"assit_number\":\"" + HttpUtility.JavaScriptStringEncode(dr["areaNumber"].ToString()) + "\",\"assit_name\":\"" + HttpUtility.JavaScriptStringEncode(dr["areaName"].ToString()) + "\"},\"page_index\":\"" + page + "\",\"page_size\":\"1000\",\"app_key\":\"" + eas_app_key + "\"}";
                 sbItfLog.AppendLine(">>请求参数：" + MaskSecret(postdata));
                 string httpStatus = "";
                 string rspRlt = CreateRequest(eas_url, postdata, "POST", "", out httpStatus);

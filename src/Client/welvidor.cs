@@ -20,6 +20,9 @@ namespace AppService.Client
         private System.Timers.Timer mTimer1 = new System.Timers.Timer();
         //电表用量查询定时器
         private System.Timers.Timer mTimer2 = new System.Timers.Timer();
+        //服务是否在运行（停止后，正在执行的定时处理结束时不再重启定时器）
+        private bool mRunning = false;
+        private readonly object mTimerLock = new object();
 
         //连接数据库需要
         private string dbServer = "";
@@ -36,6 +39,7 @@ namespace AppService.Client
             try
             {
                 mKey = key;
+                lock (mTimerLock) { mRunning = true; }
                 dbServer = GolbalCode.IniReadValue("System", "DBServer");
                 if (dbServer.Equals("")) { dbServer = "(local)"; }
                 dbSa = GolbalCode.IniReadValue("System", "SaUser");
@@ -44,7 +48,7 @@ namespace AppService.Client
 
                 dbName = GolbalCode.IniReadValue(mKey, "DBName");
 
-                //充值推送定时服务(所有项目的定时器，时长建议按分钟设置，毫秒大概在第一次取数后，偶然会异常无法点击终止运行项目的“停止”按钮)
+                //充值推送定时服务
                 int mInterval1 = 300000;
                 try { mInterval1 = Convert.ToInt32(GolbalCode.IniReadValue(mKey, "Interval1")); }
                 catch { }
@@ -75,6 +79,7 @@ namespace AppService.Client
         /// </summary>
         public void Stop()
         {
+            lock (mTimerLock) { mRunning = false; }
             mTimer1.Enabled = false;
             mTimer2.Enabled = false;
         }
@@ -153,7 +158,7 @@ namespace AppService.Client
             }
             finally
             {
-                mTimer1.Start();
+                lock (mTimerLock) { if (mRunning) { mTimer1.Start(); } }
                 if (ch != null)
                 {
                     ch.ConnClose();
@@ -272,7 +277,7 @@ namespace AppService.Client
                                         JsonData RltJSON = JsonMapper.ToObject(rspRlt);
                                         bool flg_response_result = Convert.ToBoolean(RltJSON["success"].ToString());
                                         string message = RltJSON["message"] == null ? "" : RltJSON["message"].ToString();
-                                        string obj = RltJSON["obj"].ToString();
+                                        string obj = RltJSON.ContainsKey("obj") && RltJSON["obj"] != null ? RltJSON["obj"].ToString() : "";
                                         if (flg_response_result)
                                         {
                                             string getKwh1 = AesDecrypt128(obj, fldKey);
@@ -312,7 +317,7 @@ namespace AppService.Client
             }
             finally
             {
-                mTimer2.Start();
+                lock (mTimerLock) { if (mRunning) { mTimer2.Start(); } }
                 if (ch != null)
                 {
                     ch.ConnClose();

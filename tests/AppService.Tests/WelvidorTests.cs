@@ -1,5 +1,9 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using AppService.Client;
 using Stubs;
 using Xunit;
@@ -25,6 +29,59 @@ namespace AppService.Tests
             MeterPlatform meters = new MeterPlatform(port, file);
             meters.Start();
             return meters;
+        }
+
+        /// <summary>慢的电表平台：对请求计数，挂起到 Release 后才以空内容应答</summary>
+        private sealed class SlowMeter
+        {
+            public readonly ManualResetEvent Release = new ManualResetEvent(false);
+            public readonly TcpListener Listener = new TcpListener(IPAddress.Loopback, 0);
+            public int Requests;
+
+            public SlowMeter()
+            {
+                Listener.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            using (TcpClient c = Listener.AcceptTcpClient())
+                            {
+                                Interlocked.Increment(ref Requests);
+                                Release.WaitOne();
+                                c.GetStream().Read(new byte[65536], 0, 65536);
+                                byte[] rsp = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+                                c.GetStream().Write(rsp, 0, rsp.Length);
+                            }
+                        }
+                    }
+                    catch (Exception) { }
+                }) { IsBackground = true }.Start();
+            }
+
+            public string Url { get { return "http://127.0.0.1:" + ((IPEndPoint)Listener.LocalEndpoint).Port; } }
+        }
+
+        /// <summary>请求挂起时停止服务，请求结束后（afterRun 之后）定时器不应再次请求</summary>
+        private static void StopWhileRequesting(string proc, string row, int interval1, int interval2, Action<Stand> afterRun)
+        {
+            SlowMeter meter = new SlowMeter();
+            using (Stand stand = new Stand(""))
+            {
+                string server = stand.Sql("{\"" + proc + "\": [[" + row.Replace("URL", meter.Url) + "]]}");
+                File.WriteAllText(GolbalCode.IniFile, Ini(server, interval1, interval2));
+                welvidor client = new welvidor();
+                client.Start("welvidor");
+                Assert.True(Stand.WaitFor(() => meter.Requests == 1, 10000));
+                client.Stop();
+                meter.Release.Set();
+                afterRun(stand);
+                Thread.Sleep(1500);
+                meter.Listener.Stop();
+                Assert.Equal(1, meter.Requests);
+            }
         }
 
         [Fact]
@@ -91,6 +148,27 @@ namespace AppService.Tests
                 Assert.Equal(3.75m, decimal.Parse(args[2].ToString()));
                 Assert.Equal(new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).ToString("yyyy-MM-dd"), args[3].ToString());
             }
+        }
+
+        [Fact]
+        public void StopDuringARepushIsNotUndoneWhenTheRepushEnds()
+        {
+            StopWhileRequesting("esWeb_welvidor_ScanServiceParams",
+                "{\"domainUrl\": \"URL\", \"payno\": \"PAY-1\", \"money\": \"50\", \"phone\": \"13800000000\", \"metersn\": \"20260001\", \"key\": \"" + Key1 + "\"}", 300, 3600000,
+                stand => Assert.True(Stand.WaitFor(() => stand.Calls("esWeb_welvidor_ScanServiceRepush").Count == 1, 10000)));
+        }
+
+        [Fact]
+        public void StopDuringAUsageQueryIsNotUndoneWhenTheQueryEnds()
+        {
+            if (DateTime.Now.Hour < 1) { return; }  //01:00 前不查询用量
+            StopWhileRequesting("esWeb_welvidor_ScanDosageParams",
+                "{\"fldUrl\": \"URL\", \"fldObjectGuid\": \"" + Guid.NewGuid() + "\", \"fldKey\": \"" + Key1 + "\", \"fldWatchCode\": \"20260001\"}", 3600000, 300,
+                stand =>
+                {
+                    Assert.True(Stand.WaitFor(() => GolbalCode.IniReadValue("welvidor", "mLastRunDay2") != "", 10000));
+                    GolbalCode.IniWriteValue("welvidor", "mLastRunDay2", "");  //当天可再查询一次：定时器若仍在运行就会再次请求
+                });
         }
     }
 }
