@@ -3,17 +3,13 @@ using Xunit;
 
 namespace AppService.Tests
 {
-    [Collection("ini")]
     public class IniTests
     {
         [Fact]
         public void WrittenKeyIsReadBackAndAbsentKeyIsEmpty()
         {
-            string old = GolbalCode.IniFile;
-            GolbalCode.IniFile = Path.GetTempFileName();
-            try
+            using (new Stand("[System]\nDBServer=127.0.0.1\n\n[welvidor]\n"))
             {
-                File.WriteAllText(GolbalCode.IniFile, "[System]\nDBServer=127.0.0.1\n\n[welvidor]\n");
                 GolbalCode.IniWriteValue("welvidor", "mLastRunDay2", "2026-12-14");
                 GolbalCode.IniWriteValue("System", "DBServer", "127.0.0.1,14330");
                 GolbalCode.IniWriteValue("cq_talvomex", "mLastRunDay1", "2026-12-13");
@@ -24,11 +20,6 @@ namespace AppService.Tests
                 Assert.Equal("", GolbalCode.IniReadValue("welvidor", "Interval1"));
                 Assert.Equal("", GolbalCode.IniReadValue("nosuch", "DBServer"));
                 Assert.Single(System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(GolbalCode.IniFile), @"\[welvidor\]"));
-            }
-            finally
-            {
-                File.Delete(GolbalCode.IniFile);
-                GolbalCode.IniFile = old;
             }
         }
     }

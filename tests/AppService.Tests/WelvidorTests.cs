@@ -129,7 +129,7 @@ namespace AppService.Tests
                 client.Start("welvidor");
                 bool afterOne = DateTime.Now.Hour >= 1;
                 bool written = Stand.WaitFor(() => GolbalCode.IniReadValue("welvidor", "mLastRunDay2") != "", afterOne ? 10000 : 2000);
-                System.Threading.Thread.Sleep(1000);
+                Thread.Sleep(1000);
                 client.Stop();
                 meters.Stop();
 
